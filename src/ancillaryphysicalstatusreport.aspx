@@ -455,7 +455,7 @@
         <tr>
             <td>
                 <asp:GridView ID="grdvwMessages" runat="server" AutoGenerateColumns="true" 
-                    onpageindexchanging="grdvwMessages_PageIndexChanging" PageSize="20" 
+                    AllowPaging="true" onpageindexchanging="grdvwMessages_PageIndexChanging" PageSize="20" 
                     CssClass="content-table" 
                    onrowdatabound="grdvwMessages_RowDataBound" 
                     >

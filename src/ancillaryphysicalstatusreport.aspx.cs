@@ -1,3 +1,7 @@
+using System;
+using System.Configuration;
+using System.Data;
+using System.IO;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
@@ -16,5 +20,77 @@ namespace sbm
 {
     public partial class ancillaryphysicalstatusreport : System.Web.UI.Page
     {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            lblUser.Text = User.Identity.Name;
+        }
+
+        protected void linkLogout_Click(object sender, EventArgs e)
+        {
+            FormsAuthentication.SignOut();
+            FormsAuthentication.RedirectToLoginPage();
+        }
+
+        // The rows whose status_date lies in txtfrom..txtto (yyyy-MM-dd), both ends included;
+        // null, with a message in lblerr, when a date is empty.
+        DataTable ReadRows()
+        {
+            if (txtfrom.Text == "" || txtto.Text == "")
+            {
+                lblerr.Text = "Please select both dates";
+                return null;
+            }
+            lblerr.Text = "";
+            OleDbConnection con = new OleDbConnection(ConfigurationManager.ConnectionStrings["sbm"].ConnectionString);
+            OleDbCommand cmd = new OleDbCommand("select status_date, service, physical_status, total from ancillary_physical_status where status_date between ? and ? order by status_date", con);
+            cmd.Parameters.AddWithValue("@from", txtfrom.Text);
+            cmd.Parameters.AddWithValue("@to", txtto.Text);
+            DataTable dt = new DataTable();
+            new OleDbDataAdapter(cmd).Fill(dt);
+            return dt;
+        }
+
+        DataTable BindGrid(int pageIndex)
+        {
+            DataTable dt = ReadRows();
+            grdvwMessages.PageIndex = pageIndex;
+            grdvwMessages.DataSource = dt;
+            grdvwMessages.DataBind();
+            return dt;
+        }
+
+        protected void cmdSearch_Click(object sender, EventArgs e)
+        {
+            BindGrid(0);
+        }
+
+        protected void grdvwMessages_PageIndexChanging(object sender, GridViewPageEventArgs e)
+        {
+            BindGrid(e.NewPageIndex);
+        }
+
+        protected void grdvwMessages_RowDataBound(object sender, GridViewRowEventArgs e)
+        {
+            if (e.Row.RowType == DataControlRowType.Header)
+                e.Row.TableSection = TableRowSection.TableHeader;
+        }
+
+        protected void cmdExport_Click(object sender, EventArgs e)
+        {
+            grdvwMessages.AllowPaging = false;
+            if (BindGrid(0) == null)
+                return;
+            Response.Clear();
+            Response.ContentType = "application/vnd.ms-excel";
+            Response.AddHeader("Content-Disposition", "attachment;filename=ancillaryphysicalstatusreport.xls");
+            StringWriter sw = new StringWriter();
+            grdvwMessages.RenderControl(new HtmlTextWriter(sw));
+            Response.Write(sw.ToString());
+            Response.End();
+        }
+
+        public override void VerifyRenderingInServerForm(Control control)
+        {
+        }
     }
 }
