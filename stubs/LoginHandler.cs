@@ -17,8 +17,8 @@ namespace sbm
             string name = context.Request.Form["name"];
             if (!string.IsNullOrEmpty(name))
             {
-                FormsAuthentication.RedirectFromLoginPage(name, false);
-                return;
+                FormsAuthentication.SetAuthCookie(name, false);
+                context.Response.Redirect(context.Request.QueryString["ReturnUrl"] ?? FormsAuthentication.DefaultUrl);
             }
             context.Response.ContentType = "text/html";
             context.Response.Write("<form method=\"post\">Name: <input name=\"name\"> <input type=\"submit\" value=\"Sign in\"></form>");
