@@ -50,13 +50,11 @@ namespace sbm
             return dt;
         }
 
-        DataTable BindGrid(int pageIndex)
+        void BindGrid(int pageIndex)
         {
-            DataTable dt = ReadRows();
             grdvwMessages.PageIndex = pageIndex;
-            grdvwMessages.DataSource = dt;
+            grdvwMessages.DataSource = ReadRows();
             grdvwMessages.DataBind();
-            return dt;
         }
 
         protected void cmdSearch_Click(object sender, EventArgs e)
@@ -77,9 +75,12 @@ namespace sbm
 
         protected void cmdExport_Click(object sender, EventArgs e)
         {
-            grdvwMessages.AllowPaging = false;
-            if (BindGrid(0) == null)
+            DataTable dt = ReadRows();
+            if (dt == null)
                 return;
+            grdvwMessages.AllowPaging = false;
+            grdvwMessages.DataSource = dt;
+            grdvwMessages.DataBind();
             Response.Clear();
             Response.ContentType = "application/vnd.ms-excel";
             Response.AddHeader("Content-Disposition", "attachment;filename=ancillaryphysicalstatusreport.xls");
