@@ -63,8 +63,9 @@ public sealed class Site : IDisposable
 
     public void Dispose()
     {
+        Process.Start("kill", server.Id.ToString()).WaitForExit();
+        server.WaitForExit(10000);
         server.Kill(true);
-        server.WaitForExit();
         Directory.Delete(folder, true);
     }
 }
