@@ -47,14 +47,14 @@ public sealed class Site : IDisposable
         server = Process.Start(start);
 
         using var client = new HttpClient();
-        for (int tries = 0; ; tries++)
+        for (int tries = 0; tries < 120; tries++)
         {
             try
             {
                 if (client.GetAsync(new Uri(Url, "login.aspx")).Result.IsSuccessStatusCode)
                     break;
             }
-            catch (AggregateException) when (tries < 120)
+            catch (AggregateException)
             {
             }
             Thread.Sleep(500);
